@@ -1,4 +1,5 @@
 using ExternalInterface;
+using localhost.KcsIO;
 using System.ServiceModel;
 using System.Threading.Tasks;
 
@@ -108,4 +109,27 @@ public interface KcsIO
 
 	[System.ServiceModel.OperationContractAttribute(Action = "http://localhost/KcsIO/KcsIO/GetPrinterInfo", ReplyAction = "http://localhost/KcsIO/KcsIO/GetPrinterInfoResponse")]
 	System.Threading.Tasks.Task<GetPrinterInfoResponse> GetPrinterInfoAsync(GetPrinterInfoRequest request);
+}
+
+namespace ExternalInterface
+{
+	[System.Runtime.Serialization.DataContractAttribute(Namespace = "http://schemas.datacontract.org/2004/07/ExternalInterface")]
+	public class InvalidSettingFault
+	{
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute(Namespace = "http://schemas.datacontract.org/2004/07/ExternalInterface")]
+	public class ArgumentNullFault
+	{
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute(Namespace = "http://schemas.datacontract.org/2004/07/ExternalInterface")]
+	public class InvalidTransitionFault
+	{
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute(Namespace = "http://schemas.datacontract.org/2004/07/ExternalInterface")]
+	public class OtherFault
+	{
+	}
 }

@@ -365,6 +365,333 @@ namespace localhost.KcsIO {
         }
     }
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class StartJobRequest {
+        
+        [MessageBodyMemberAttribute(Name="StartJob", Namespace="http://localhost/KcsIO/", Order=0)]
+        public StartJobRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class StartJobResponse {
+        
+        [MessageBodyMemberAttribute(Name="StartJobResponse", Namespace="http://localhost/KcsIO/", Order=0)]
+        public StartJobResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class StartPageRequest {
+        
+        [MessageBodyMemberAttribute(Name="StartPage", Namespace="http://localhost/KcsIO/", Order=0)]
+        public StartPageRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class StartPageResponse {
+        
+        [MessageBodyMemberAttribute(Name="StartPageResponse", Namespace="http://localhost/KcsIO/", Order=0)]
+        public StartPageResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class SendData {
+        
+        [MessageBodyMemberAttribute(Name="SendData", Namespace="http://localhost/KcsIO/", Order=0)]
+        public SendDataBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class FinishPageRequest {
+        
+        [MessageBodyMemberAttribute(Name="FinishPage", Namespace="http://localhost/KcsIO/", Order=0)]
+        public FinishPageRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class FinishPageResponse {
+        
+        [MessageBodyMemberAttribute(Name="FinishPageResponse", Namespace="http://localhost/KcsIO/", Order=0)]
+        public FinishPageResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class FinishJobRequest {
+        
+        [MessageBodyMemberAttribute(Name="FinishJob", Namespace="http://localhost/KcsIO/", Order=0)]
+        public FinishJobRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class FinishJobResponse {
+        
+        [MessageBodyMemberAttribute(Name="FinishJobResponse", Namespace="http://localhost/KcsIO/", Order=0)]
+        public FinishJobResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class GetPrinterStatusRequest {
+        
+        [MessageBodyMemberAttribute(Name="GetPrinterStatus", Namespace="http://localhost/KcsIO/", Order=0)]
+        public GetPrinterStatusRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class StartJobRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobCreationSetting setting;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class StartJobResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobHandle StartJobResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class StartPageRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobHandle handle;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public localhost.KcsIO.PageCreationSetting setting;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class StartPageResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool StartPageResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class SendDataBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobHandle handle;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public byte[] data;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int sequenceNumber;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public bool endFlag;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class FinishPageRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobHandle handle;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long imageVerticalPixelCount;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class FinishPageResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int FinishPageResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class FinishJobRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobHandle handle;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class FinishJobResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool FinishJobResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class GetJobStatusResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public localhost.KcsIO.JobStatus GetJobStatusResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class GetPrinterStatusRequestBody {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class JobHandle {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Key;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class JobCreationSetting {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AccountingItem1Name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AccountingItem1Token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AccountingItem2Name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AccountingItem2Token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Collate;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string JobDisplayName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int JobSetCount;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Pin;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserToken;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class PageCreationSetting {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ExitTray;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FoldingPresetId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageCompression;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageDataFormat;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageHorizontalPixelCount;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageHorizontalResolution;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageVerticalPixelCount;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ImageVerticalResolution;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MediaId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PageCopyCount;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PageDisplayName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PrintMode;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class JobStatus {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class PrinterStatus {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://localhost/KcsIO/")]
+    public partial class PrinterInfo {
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface KcsIOChannel : KcsIO, System.ServiceModel.IClientChannel {
     }
