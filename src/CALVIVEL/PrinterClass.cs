@@ -273,7 +273,7 @@ namespace CALVIVEL
 				setting.JobDisplayName = JobDisplayName;
 				setting.JobSetCount = JobCopyCount;
 				setting.Pin = String.Empty;
-				setting.UserName = String.Empty;
+				setting.UserName = UserName;
 				setting.UserToken = null;
 
 				CALVIVELClass.Log(String.Format("setting.Collate={0}", setting.Collate));
