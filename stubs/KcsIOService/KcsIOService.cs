@@ -1,5 +1,5 @@
 // Stand-in for the printer controller's KcsIO web service, which cannot be had here. It answers the
-// operations that PrinterClass calls, keeps each job's settings and page data, writes every finished
+// operations that PrinterClass calls, keeps each open page's data, writes every finished
 // page to a file in the output folder, and writes one line for each call it receives.
 using System;
 using System.Collections.Generic;
@@ -21,7 +21,6 @@ namespace KcsIOService
 
 		private class Job
 		{
-			public PageCreationSetting Page;
 			public SortedDictionary<int, byte[]> Chunks;
 			public int PageCount;
 		}
@@ -136,7 +135,6 @@ namespace KcsIOService
 					StartPageResponseBody pageStarted = new StartPageResponseBody();
 					if (jobs.TryGetValue(startPage.handle.Key, out job))
 					{
-						job.Page = startPage.setting;
 						job.Chunks = new SortedDictionary<int, byte[]>();
 						pageStarted.StartPageResult = true;
 					}
