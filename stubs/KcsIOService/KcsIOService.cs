@@ -109,6 +109,16 @@ namespace KcsIOService
 		}
 
 		/// <summary>
+		/// Ends a job, dropping any page that was not finished; false when the handle is unknown.
+		/// </summary>
+		private bool EndJob(string operation, JobHandle handle)
+		{
+			bool ended = jobs.Remove(handle.Key);
+			log.WriteLine("{0} handle={1} res={2}", operation, handle.Key, ended);
+			return ended;
+		}
+
+		/// <summary>
 		/// Carries out one operation and returns the body of its answer, or null for a void one.
 		/// </summary>
 		private object Dispatch(string operation, Message request)
@@ -174,16 +184,12 @@ namespace KcsIOService
 					log.WriteLine("AbortPage handle={0} res={1}", abortPage.handle.Key, pageAborted.AbortPageResult);
 					return pageAborted;
 				case "FinishJob":
-					FinishJobRequestBody finishJob = Read<FinishJobRequestBody>(request, operation);
 					FinishJobResponseBody jobFinished = new FinishJobResponseBody();
-					jobFinished.FinishJobResult = jobs.Remove(finishJob.handle.Key);
-					log.WriteLine("FinishJob handle={0} res={1}", finishJob.handle.Key, jobFinished.FinishJobResult);
+					jobFinished.FinishJobResult = EndJob(operation, Read<FinishJobRequestBody>(request, operation).handle);
 					return jobFinished;
 				case "AbortJob":
-					AbortJobRequestBody abortJob = Read<AbortJobRequestBody>(request, operation);
 					AbortJobResponseBody jobAborted = new AbortJobResponseBody();
-					jobAborted.AbortJobResult = jobs.Remove(abortJob.handle.Key);
-					log.WriteLine("AbortJob handle={0} res={1}", abortJob.handle.Key, jobAborted.AbortJobResult);
+					jobAborted.AbortJobResult = EndJob(operation, Read<AbortJobRequestBody>(request, operation).handle);
 					return jobAborted;
 				default:
 					throw new NotSupportedException(operation);
