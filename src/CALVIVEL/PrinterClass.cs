@@ -47,7 +47,8 @@ namespace CALVIVEL
 
 		/// <summary>
 		/// Returns 0 when the connection, job and page all started. Returns -3 when the buffer
-		/// cannot be copied, decoded or parsed as XML, and -1 for any later failure. The flags are
+		/// cannot be copied, decoded or parsed as XML, or a numeric attribute is missing or not a
+		/// number, and -1 for any later failure. The flags are
 		/// cleared first so a repeated call on the same instance does not finish an earlier job.
 		/// </summary>
 		public unsafe long StartPrinter(byte* data, int len)
@@ -79,27 +80,35 @@ namespace CALVIVEL
 			
 
 			XmlElement xRoot = Doc.DocumentElement;
-			ip = xRoot.GetAttribute("ip");
-			// A missing numeric attribute comes back as an empty string, which makes
-			// Convert.ToInt32 throw. That exception is not caught here and reaches the caller.
-			port = Convert.ToInt32(xRoot.GetAttribute("port"));
-			// Only the exact lowercase text "true" enables collation; "True" or "1" give 0.
-			Collate = xRoot.GetAttribute("Collate").CompareTo("true") == 0 ? 1 : 0;
-			JobCopyCount = Convert.ToInt32(xRoot.GetAttribute("JobCopyCount"));
-			JobDisplayName = xRoot.GetAttribute("JobDisplayName");
-			UserName = xRoot.GetAttribute("UserName");
-			PageDisplayName = xRoot.GetAttribute("PageDisplayName");
-			PageCopyCount = Convert.ToInt32(xRoot.GetAttribute("PageCopyCount"));
-			Media = Convert.ToInt32(xRoot.GetAttribute("Media"));
-			ExitTray = Convert.ToInt32(xRoot.GetAttribute("ExitTray"));
-			FoldProgram = Convert.ToInt32(xRoot.GetAttribute("FoldProgram"));
-			PrintMode = Convert.ToInt32(xRoot.GetAttribute("PrintMode"));
-			ImageDataFormat = Convert.ToInt32(xRoot.GetAttribute("ImageDataFormat"));
-			ImageHorizontalPixelCount = Convert.ToInt32(xRoot.GetAttribute("ImageHorizontalPixelCount"));
-			ImageVerticalPixelCount = Convert.ToInt32(xRoot.GetAttribute("ImageVerticalPixelCount"));
-			ImageHorizontalResolution = Convert.ToInt32(xRoot.GetAttribute("ImageHorizontalResolution"));
-			ImageVerticalResolution = Convert.ToInt32(xRoot.GetAttribute("ImageVerticalResolution"));
-			ImageCompression = Convert.ToInt32(xRoot.GetAttribute("ImageCompression"));
+			try
+			{
+				ip = xRoot.GetAttribute("ip");
+				// A missing numeric attribute comes back as an empty string, which makes
+				// Convert.ToInt32 throw.
+				port = Convert.ToInt32(xRoot.GetAttribute("port"));
+				// Only the exact lowercase text "true" enables collation; "True" or "1" give 0.
+				Collate = xRoot.GetAttribute("Collate").CompareTo("true") == 0 ? 1 : 0;
+				JobCopyCount = Convert.ToInt32(xRoot.GetAttribute("JobCopyCount"));
+				JobDisplayName = xRoot.GetAttribute("JobDisplayName");
+				UserName = xRoot.GetAttribute("UserName");
+				PageDisplayName = xRoot.GetAttribute("PageDisplayName");
+				PageCopyCount = Convert.ToInt32(xRoot.GetAttribute("PageCopyCount"));
+				Media = Convert.ToInt32(xRoot.GetAttribute("Media"));
+				ExitTray = Convert.ToInt32(xRoot.GetAttribute("ExitTray"));
+				FoldProgram = Convert.ToInt32(xRoot.GetAttribute("FoldProgram"));
+				PrintMode = Convert.ToInt32(xRoot.GetAttribute("PrintMode"));
+				ImageDataFormat = Convert.ToInt32(xRoot.GetAttribute("ImageDataFormat"));
+				ImageHorizontalPixelCount = Convert.ToInt32(xRoot.GetAttribute("ImageHorizontalPixelCount"));
+				ImageVerticalPixelCount = Convert.ToInt32(xRoot.GetAttribute("ImageVerticalPixelCount"));
+				ImageHorizontalResolution = Convert.ToInt32(xRoot.GetAttribute("ImageHorizontalResolution"));
+				ImageVerticalResolution = Convert.ToInt32(xRoot.GetAttribute("ImageVerticalResolution"));
+				ImageCompression = Convert.ToInt32(xRoot.GetAttribute("ImageCompression"));
+			}
+			catch (Exception ex)
+			{
+				CALVIVELClass.Log(String.Format("Error read job attributes: {0}", ex.ToString()));
+				return -3;
+			}
 
 			CALVIVELClass.Log(String.Format("ImageDataFormat={0}", xRoot.GetAttribute("ImageDataFormat")));
 			CALVIVELClass.Log(String.Format("PageCopyCount={0}", PageCopyCount));

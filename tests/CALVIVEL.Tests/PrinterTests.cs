@@ -120,8 +120,7 @@ namespace CALVIVEL.Tests
 
 			Assert.Equal(-3, StartPrinter(host, id, Encoding.UTF8.GetBytes("not xml")));
 			Assert.Equal(-1, StartPrinter(host, id, Job(FreePort())));
-			// A missing numeric attribute is not caught by StartPrinter.
-			Assert.Throws<FormatException>(() => StartPrinter(host, id, Job(port, "")));
+			Assert.Equal(-3, StartPrinter(host, id, Job(port, "")));
 			Assert.Empty(Calls());
 		}
 
