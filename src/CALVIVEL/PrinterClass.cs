@@ -201,7 +201,7 @@ namespace CALVIVEL
 
 		/// <summary>
 		/// Returns 1 once the remote Connect call succeeded and 0 on any exception. Each call
-		/// replaces m_proxi.
+		/// aborts and replaces m_proxi.
 		/// </summary>
 		public int Connect(	string ip, int port)
 		{
@@ -227,6 +227,10 @@ namespace CALVIVEL
 				var ea = new EndpointAddress(address, endpointIdentity, addressHeaderArray);
 
 				// Create Proxy Class Instance
+				if (m_proxi != null)
+				{
+					m_proxi.Abort();
+				}
 				m_proxi = new KcsIOClient(basicHttpBinding, ea);
 
 				m_proxi.Connect();
@@ -242,7 +246,8 @@ namespace CALVIVEL
 		}
 
 		/// <summary>
-		/// Returns 1 on success and 0 when the call threw.
+		/// Returns 1 on success and 0 when the call threw. The proxy is closed, or aborted when a
+		/// call threw.
 		/// </summary>
 		public int Disconnect()
 		{
@@ -251,11 +256,16 @@ namespace CALVIVEL
 			try
 			{
 				m_proxi.Disconnect();
+				m_proxi.Close();
 				ret_value = 1;
 			}
 			catch ( Exception ex)
 			{
 				CALVIVELClass.Log(String.Format("Disconnect ex={0}", ex.ToString()));
+				if (m_proxi != null)
+				{
+					m_proxi.Abort();
+				}
 			}
 
 			return ret_value;
