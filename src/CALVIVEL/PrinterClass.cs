@@ -60,17 +60,17 @@ namespace CALVIVEL
 			m_sequenceNumber = 0;
 
 			XmlDocument Doc = new XmlDocument();
-			byte[] m_data;
-			string m_文件_文件字符串;
+			byte[] xmlBytes;
+			string xmlText;
 			try
 			{
-				m_data = new byte[len];
-				System.Runtime.InteropServices.Marshal.Copy((IntPtr)data, m_data, 0, len);
+				xmlBytes = new byte[len];
+				System.Runtime.InteropServices.Marshal.Copy((IntPtr)data, xmlBytes, 0, len);
 				// The bytes are decoded with the system ANSI code page, so the caller must pass
 				// XML in that encoding.
-				m_文件_文件字符串 = System.Text.Encoding.Default.GetString(m_data, 0, len);
+				xmlText = System.Text.Encoding.Default.GetString(xmlBytes, 0, len);
 				
-				Doc.LoadXml(m_文件_文件字符串);
+				Doc.LoadXml(xmlText);
 			}
 			catch (Exception ex)
 			{
