@@ -14,7 +14,7 @@ namespace CALVIVEL
 	/// </summary>
 	public class PrinterClass
 	{
-		private KcsIOClient m_proxi;
+		private KcsIOClient m_proxy;
 		private int m_nImageVerticalPixelCount;
 		private JobHandle handle;
 		private bool m_bStartJob;
@@ -201,7 +201,7 @@ namespace CALVIVEL
 
 		/// <summary>
 		/// Returns 1 once the remote Connect call succeeded and 0 on any exception. Each call
-		/// aborts and replaces m_proxi.
+		/// aborts and replaces m_proxy.
 		/// </summary>
 		public int Connect(	string ip, int port)
 		{
@@ -220,20 +220,20 @@ namespace CALVIVEL
 				basicHttpBinding.MessageEncoding = WSMessageEncoding.Mtom;
 
 				// Create the AddressHeader
-				AddressHeader addresHeader = AddressHeader.CreateAddressHeader("specialservice1", connectStr, 1);
-				AddressHeader[] addressHeaderArray = new System.ServiceModel.Channels.AddressHeader[1] { addresHeader };
+				AddressHeader addressHeader = AddressHeader.CreateAddressHeader("specialservice1", connectStr, 1);
+				AddressHeader[] addressHeaderArray = new System.ServiceModel.Channels.AddressHeader[1] { addressHeader };
 				var addressHeaders = new AddressHeaderCollection(addressHeaderArray);
 				var endpointIdentity = EndpointIdentity.CreateUpnIdentity("BasicHttpBinding_KcsIO");
 				var ea = new EndpointAddress(address, endpointIdentity, addressHeaderArray);
 
 				// Create Proxy Class Instance
-				if (m_proxi != null)
+				if (m_proxy != null)
 				{
-					m_proxi.Abort();
+					m_proxy.Abort();
 				}
-				m_proxi = new KcsIOClient(basicHttpBinding, ea);
+				m_proxy = new KcsIOClient(basicHttpBinding, ea);
 
-				m_proxi.Connect();
+				m_proxy.Connect();
 
 				ret_value = 1;
 			}
@@ -255,16 +255,16 @@ namespace CALVIVEL
 
 			try
 			{
-				m_proxi.Disconnect();
-				m_proxi.Close();
+				m_proxy.Disconnect();
+				m_proxy.Close();
 				ret_value = 1;
 			}
 			catch ( Exception ex)
 			{
 				CALVIVELClass.Log(String.Format("Disconnect ex={0}", ex.ToString()));
-				if (m_proxi != null)
+				if (m_proxy != null)
 				{
-					m_proxi.Abort();
+					m_proxy.Abort();
 				}
 			}
 
@@ -300,7 +300,7 @@ namespace CALVIVEL
 				CALVIVELClass.Log(String.Format("setting.JobSetCount={0}", setting.JobSetCount));
 				CALVIVELClass.Log(String.Format("setting.UserName={0}", setting.UserName));
 
-				handle = m_proxi.StartJob(setting);
+				handle = m_proxy.StartJob(setting);
 				CALVIVELClass.Log(String.Format("StartJob handle={0} setting={1}", handle.Key, setting.ToString()));
 
 				ret_value = true;
@@ -352,7 +352,7 @@ namespace CALVIVEL
 
 				CALVIVELClass.Log(String.Format("retVal.ExitTray={0}", retVal.ExitTray));
 				CALVIVELClass.Log(String.Format("retVal.FoldingPresetId={0}", retVal.FoldingPresetId));
-				ret_value = m_proxi.StartPage(handle, retVal) ? 1 : 0;
+				ret_value = m_proxy.StartPage(handle, retVal) ? 1 : 0;
 				CALVIVELClass.Log(String.Format("StartPage res={0} retVal={1}", ret_value, retVal.ToString()));
 			}
 			catch (Exception ex)
@@ -371,7 +371,7 @@ namespace CALVIVEL
 			int ret_value = len;
 			try
 			{
-				m_proxi.SendData(handle,data,sequenceNumber,endFlag);
+				m_proxy.SendData(handle,data,sequenceNumber,endFlag);
 				CALVIVELClass.Log(String.Format("SendData sequenceNumber={0} endFlag={1} len={2}", sequenceNumber, endFlag, len));
 			}
 			catch (Exception ex)
@@ -392,7 +392,7 @@ namespace CALVIVEL
 			{
 				do
 				{
-					ret_value = m_proxi.FinishPage(handle, m_nImageVerticalPixelCount);
+					ret_value = m_proxy.FinishPage(handle, m_nImageVerticalPixelCount);
 					CALVIVELClass.Log(String.Format("FinishPage res={0}", ret_value));
 					if (ret_value < 0)
 					{
@@ -414,7 +414,7 @@ namespace CALVIVEL
 			bool ret_value = false;
 			try
 			{
-				ret_value = m_proxi.FinishJob(handle);
+				ret_value = m_proxy.FinishJob(handle);
 				CALVIVELClass.Log(String.Format("FinishJob res={0}", ret_value));
 			}
 			catch ( Exception ex)
@@ -429,7 +429,7 @@ namespace CALVIVEL
 		{
 			try
 			{
-				m_proxi.AbortJob(handle);
+				m_proxy.AbortJob(handle);
 			}
 			catch ( Exception ex)
 			{
@@ -441,7 +441,7 @@ namespace CALVIVEL
 		{
 			try
 			{
-				m_proxi.AbortPage(handle);
+				m_proxy.AbortPage(handle);
 			}
 			catch (Exception ex)
 			{
@@ -454,7 +454,7 @@ namespace CALVIVEL
 		{
 			try
 			{
-				m_proxi.KeepAlive();
+				m_proxy.KeepAlive();
 			}
 			catch (Exception ex)
 			{
