@@ -209,11 +209,8 @@ namespace CALVIVEL
 
 			try
 			{
-				string StrPort = String.Format("{0}",port);
-
-				string connectStr = String.Format("http://{0}:{1}/KcsIO/1.0.0.0/BasicHttp",ip, StrPort);
+				string connectStr = String.Format("http://{0}:{1}/KcsIO/1.0.0.0/BasicHttp",ip, port);
 				var address = new Uri(connectStr);
-				var serviceHost = new ServiceHost(typeof(KcsIOClient), address);
 
 				var basicHttpBinding = new System.ServiceModel.BasicHttpBinding();
 				// MTOM carries the image bytes as binary attachments instead of base64 text.
@@ -222,7 +219,6 @@ namespace CALVIVEL
 				// Create the AddressHeader
 				AddressHeader addressHeader = AddressHeader.CreateAddressHeader("specialservice1", connectStr, 1);
 				AddressHeader[] addressHeaderArray = new System.ServiceModel.Channels.AddressHeader[1] { addressHeader };
-				var addressHeaders = new AddressHeaderCollection(addressHeaderArray);
 				var endpointIdentity = EndpointIdentity.CreateUpnIdentity("BasicHttpBinding_KcsIO");
 				var ea = new EndpointAddress(address, endpointIdentity, addressHeaderArray);
 
