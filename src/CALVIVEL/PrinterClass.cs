@@ -1,10 +1,8 @@
 using System;
-using ExternalInterface;
 using localhost.KcsIO;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml;
-using System.Net.NetworkInformation;
 namespace CALVIVEL
 {
 
@@ -135,17 +133,17 @@ namespace CALVIVEL
 					}
 					else
 					{
-						CALVIVELClass.Log(String.Format("StartPage error"));
+						CALVIVELClass.Log("StartPage error");
 					}
 				}
 				else
 				{
-					CALVIVELClass.Log(String.Format("StartJob error"));
+					CALVIVELClass.Log("StartJob error");
 				}
 			}
 			else
 			{
-				CALVIVELClass.Log(String.Format("Connect error"));
+				CALVIVELClass.Log("Connect error");
 			}
 			return retCode;
 		}
@@ -284,7 +282,7 @@ namespace CALVIVEL
 				setting.AccountingItem2Token = null;
 
 				//create job setting
-				setting.Collate = (Collate == 0 ? false : true);
+				setting.Collate = Collate != 0;
 				setting.JobDisplayName = JobDisplayName;
 				setting.JobSetCount = JobCopyCount;
 				setting.Pin = String.Empty;
